@@ -25,6 +25,9 @@ namespace AutoCorrect
 
         private void Settings_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // Under Mono a window closed on this thread can stay drawn until another window call
+            // flushes the display; hiding it first takes it off the screen.
+            Hide();
             autoCorrect.isSettingsOpen = false;
         }
     }
