@@ -73,9 +73,12 @@ public class AutoCorrectTests
             Assert.Equal("the ", Keyboard.WindowText);
             Assert.Equal("by the way", Typed("btw"));
             Assert.Equal("usa United States", Typed("usa USA"));
+            HookState.SendKeysExecuting = true;
+            Assert.Equal("teh ", Typed("teh "));
         }
         finally
         {
+            HookState.SendKeysExecuting = false;
             autoCorrect.Unbind();
         }
         Assert.Equal("teh ", Typed("teh "));
