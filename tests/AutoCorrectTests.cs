@@ -108,20 +108,17 @@ public class AutoCorrectTests
         autoCorrect.Bind();
         try
         {
-            Keyboard.WindowText = "";
-            Keyboard.Type("tex");
+            Typed("tex");
             Keyboard.Press(VirtualKeyCode.BACK);
             Keyboard.Type("h ");
             Assert.Equal("the ", Keyboard.WindowText);
 
-            Keyboard.WindowText = "";
-            Keyboard.Type("t");
+            Typed("t");
             Keyboard.Press(VirtualKeyCode.LEFT);
             Keyboard.Type("eh ");
             Assert.Equal("teh ", Keyboard.WindowText);
 
-            Keyboard.WindowText = "";
-            Keyboard.Type("t");
+            Typed("t");
             ServerState.LastFocusWindow += 1;
             Keyboard.Type("eh ");
             Assert.Equal("teh ", Keyboard.WindowText);
