@@ -45,8 +45,13 @@ namespace StrokesPlus.net.Hooks
             return shift ? Shifted.IndexOf(c) : index;
         }
 
+        // Backspace gives the backspace character, as a keyboard layout does.
         public static string VKCodeToString(uint vkCode, bool useShiftState)
         {
+            if (vkCode == (uint)VirtualKeyCode.BACK)
+            {
+                return "\b";
+            }
             for (int i = 0; i < Plain.Length; i++)
             {
                 if ((uint)KeyAt(i) == vkCode)

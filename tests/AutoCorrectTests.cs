@@ -108,6 +108,9 @@ public class AutoCorrectTests
         autoCorrect.Bind();
         try
         {
+            Keyboard.Press(VirtualKeyCode.BACK);
+            Assert.Equal("the ", Typed("teh "));
+
             Typed("tex");
             Keyboard.Press(VirtualKeyCode.BACK);
             Keyboard.Type("h ");
